@@ -232,6 +232,73 @@ namespace CascadeWinFormConfigurator
             return (byte)Index;
         }
 
+        /// <summary>
+        /// "Read" copies every combo's index and text into configParamList.
+        /// "SetScreenFromFileValues" and "SetScreenFromUnitValues" set the combos from the file or
+        /// unit values; the speed text boxes, labels and colours then follow the combos.
+        /// </summary>
+        private void ProcessScreen(string Action)
+        {
+            gSetingControls = true;
+            foreach (TabPage Page in tabControl1.TabPages)
+            {
+                foreach (Control C in Page.Controls)
+                {
+                    if (C.GetType() == typeof(ComboBox))
+                    {
+                        ComboBox cb = (ComboBox)C;
+                        ConfigParam A = configParamList[Convert.ToInt16(cb.Tag)];
+                        if (Action == "Read")
+                        {
+                            A.DisplayedValue = GetCBSelectedIndex(cb);
+                            A.DisplayedValueDesc = cb.Text;
+                        }
+                        if (Action == "SetScreenFromFileValues")
+                        {
+                            SetCBIndex(cb, A.FileValue);
+                        }
+                    }
+                }
+            }
+
+            if (Action == "SetScreenFromUnitValues")
+            {
+                SetControlWithStr();
+            }
+            gSetingControls = false;
+
+            if (Action != "Read")
+            {
+                Tx_DisconnectFreq.Text = GetDigitCombosText(comboBox29, comboBox30);
+                Tx_DisconnectRPM.Text = GetDigitCombosText(comboBox31, comboBox32, comboBox33, comboBox34);
+                txToothCount.Text = GetDigitCombosText(comboBox43, comboBox44, comboBox45);
+                tx_RunSpeed.Text = GetDigitCombosText(comboBox46, comboBox47, comboBox48, comboBox49);
+                HitEvents(EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Reads the 64 two-character hex slots of a configuration into the file ("File") or unit
+        /// ("Unit") values of parameters 1 to 64. A configuration that does not start with 128 hex
+        /// characters throws before any value changes.
+        /// </summary>
+        private void FillFromConfigClass(string Config, string Source)
+        {
+            if (Config.Length < 128 || !Config.Substring(0, 128).All(Uri.IsHexDigit))
+            {
+                throw new FormatException("The configuration is not 128 hexadecimal characters.");
+            }
+
+            for (int i = 1; i <= 64; i++)
+            {
+                int Value = Convert.ToInt32(Config.Substring((i - 1) * 2, 2), 16);
+                if (Source == "File")
+                    configParamList[i].FileValue = Value;
+                else
+                    configParamList[i].UnitValue = Value;
+            }
+        }
+
         #endregion
         
         #region CD101 Code
@@ -378,9 +445,417 @@ namespace CascadeWinFormConfigurator
         }
 
         /// <summary>
+        /// Shows a combo's value in its paired label and its parameter's help in tHelp. The help
+        /// waits for the parameter list, which fMain_Load loads after the designer has set some
+        /// combos.
+        /// </summary>
+        private void ShowSelectedItem(ComboBox cb)
+        {
+            SetBinaryForSelectedItem(cb);
+            if (configParamList != null)
+                tHelp.Text = configParamList[Convert.ToInt16(cb.Tag)].HelpText;
+        }
+
+        private void cbSpeedSource_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(cbSpeedSource);
+            SetAllControlsTo(cbSpeedSource.Text);
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox1);
+        }
+
+        private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox3);
+        }
+
+        private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox4);
+        }
+
+        private void comboBox5_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox5);
+        }
+
+        private void comboBox6_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox6);
+        }
+
+        private void comboBox7_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox7);
+        }
+
+        private void comboBox8_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox8);
+        }
+
+        private void comboBox9_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox9);
+        }
+
+        private void comboBox10_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox10);
+        }
+
+        private void comboBox11_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox11);
+        }
+
+        private void comboBox12_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox12);
+        }
+
+        private void comboBox13_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox13);
+        }
+
+        private void comboBox14_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox14);
+        }
+
+        private void comboBox15_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox15);
+        }
+
+        private void comboBox16_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox16);
+        }
+
+        private void comboBox17_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox17);
+        }
+
+        private void comboBox18_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox18);
+        }
+
+        private void comboBox19_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox19);
+        }
+
+        private void comboBox20_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox20);
+        }
+
+        private void comboBox21_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox21);
+        }
+
+        private void comboBox22_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox22);
+        }
+
+        private void comboBox23_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox23);
+        }
+
+        private void comboBox24_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox24);
+        }
+
+        private void comboBox25_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox25);
+        }
+
+        private void comboBox26_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox26);
+        }
+
+        private void comboBox27_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox27);
+        }
+
+        private void comboBox28_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox28);
+        }
+
+        private void comboBox29_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox29);
+        }
+
+        private void comboBox30_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox30);
+        }
+
+        private void comboBox31_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox31);
+        }
+
+        private void comboBox32_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox32);
+        }
+
+        private void comboBox33_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox33);
+        }
+
+        private void comboBox34_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox34);
+        }
+
+        private void comboBox35_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox35);
+        }
+
+        private void comboBox36_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox36);
+        }
+
+        private void comboBox37_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox37);
+        }
+
+        private void comboBox38_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox38);
+        }
+
+        private void comboBox39_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox39);
+        }
+
+        private void comboBox40_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox40);
+        }
+
+        private void comboBox41_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox41);
+        }
+
+        private void comboBox42_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox42);
+        }
+
+        private void comboBox43_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox43);
+        }
+
+        private void comboBox44_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox44);
+        }
+
+        private void comboBox45_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox45);
+        }
+
+        private void comboBox46_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox46);
+        }
+
+        private void comboBox47_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox47);
+        }
+
+        private void comboBox48_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox48);
+        }
+
+        private void comboBox49_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox49);
+        }
+
+        private void comboBox50_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox50);
+        }
+
+        private void comboBox51_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox51);
+        }
+
+        private void comboBox52_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox52);
+        }
+
+        private void comboBox53_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox53);
+        }
+
+        private void comboBox66_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox66);
+        }
+
+        private void comboBox67_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox67);
+        }
+
+        private void comboBox68_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox68);
+        }
+
+        private void comboBox69_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox69);
+        }
+
+        private void comboBox70_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox70);
+        }
+
+        private void comboBox71_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox71);
+        }
+
+        private void comboBox72_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox72);
+        }
+
+        private void comboBox73_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox73);
+        }
+
+        private void comboBox74_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox74);
+        }
+
+        private void comboBox75_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowSelectedItem(comboBox75);
+        }
+
+        /// <summary>
+        /// Spreads a whole number over its digit combos, one digit each, with leading zeros for a
+        /// shorter number. Returns false, and changes nothing, when the text is not a whole number
+        /// that the combos can hold; with Apply false it only checks.
+        /// </summary>
+        private bool SetDigitCombos(string Number, bool Apply, params ComboBox[] Digits)
+        {
+            if (Number.Length == 0 || Number.Length > Digits.Length || Number.Any(c => c < '0' || c > '9'))
+                return false;
+
+            Number = Number.PadLeft(Digits.Length, '0');
+            for (int i = 0; i < Digits.Length; i++)
+            {
+                if (Number[i] - '0' >= Digits[i].Items.Count)
+                    return false;
+            }
+
+            for (int i = 0; Apply && i < Digits.Length; i++)
+            {
+                SetCBIndex(Digits[i], Number[i] - '0');
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The number that a row of digit combos holds, as the speed text boxes show it.
+        /// </summary>
+        private string GetDigitCombosText(params ComboBox[] Digits)
+        {
+            int Number = 0;
+            foreach (ComboBox cb in Digits)
+            {
+                Number = (Number * 10) + cb.SelectedIndex;
+            }
+            return Number.ToString();
+        }
+
+        private void textBox2_TextChanged(object sender, EventArgs e)
+        {
+            SetDigitCombos(Tx_DisconnectFreq.Text, true, comboBox29, comboBox30);
+        }
+
+        private void textBox3_TextChanged(object sender, EventArgs e)
+        {
+            SetDigitCombos(Tx_DisconnectRPM.Text, true, comboBox31, comboBox32, comboBox33, comboBox34);
+        }
+
+        private void textBox4_TextChanged(object sender, EventArgs e)
+        {
+            SetDigitCombos(txToothCount.Text, true, comboBox43, comboBox44, comboBox45);
+        }
+
+        private void textBox5_TextChanged(object sender, EventArgs e)
+        {
+            SetDigitCombos(tx_RunSpeed.Text, true, comboBox46, comboBox47, comboBox48, comboBox49);
+        }
+
+        private void textBox4_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (!SetDigitCombos(txToothCount.Text, false, comboBox43, comboBox44, comboBox45))
+            {
+                e.Cancel = true;
+                MessageBox.Show("Flywheel Tooth Count takes a whole number from 0 to 399.", "Configuration Error");
+            }
+        }
+
+        private void textBox5_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (!SetDigitCombos(tx_RunSpeed.Text, false, comboBox46, comboBox47, comboBox48, comboBox49))
+            {
+                e.Cancel = true;
+                MessageBox.Show("Run Speed takes a whole number of RPM from 0 to 4999.", "Configuration Error");
+            }
+        }
+
+        private void textBox5_Enter(object sender, EventArgs e)
+        {
+            tHelp.Text = configParamList[51].HelpText;
+        }
+
+        /// <summary>
         /// Runs every combo and text-box change handler once so that all labels and colours match
-        /// the current values, for example after values are set in code. comboBox2 and comboBox74
-        /// are not in this list.
+        /// the current values, for example after values are set in code. comboBox2 is not in this
+        /// list.
         /// </summary>
         private void HitEvents(EventArgs e)
         {
@@ -433,6 +908,7 @@ namespace CascadeWinFormConfigurator
             comboBox49_SelectedIndexChanged(this, e);
             comboBox51_SelectedIndexChanged(this, e);
             comboBox75_SelectedIndexChanged(this, e);
+            comboBox74_SelectedIndexChanged(this, e);
             comboBox73_SelectedIndexChanged(this, e);
             comboBox69_SelectedIndexChanged(this, e);
             comboBox66_SelectedIndexChanged(this, e);
@@ -532,6 +1008,19 @@ namespace CascadeWinFormConfigurator
 
         #endregion
 
+        /// <summary>
+        /// Offers to save the form when its configuration differs from the one recorded at the
+        /// start, or last opened, saved, read from or written to the unit.
+        /// </summary>
+        private void TestForChanges()
+        {
+            if ((BuildStrFromControls() != sSavedConfig) &&
+                (MessageBox.Show("The configuration has changed. Do you want to save it first?", "Configuration", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+            {
+                saveConfigurationToolStripMenuItem_Click(this, EventArgs.Empty);
+            }
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Any pending-change check runs before the form is disposed.
@@ -588,7 +1077,7 @@ namespace CascadeWinFormConfigurator
 
         /// <summary>
         /// Writes header, config line and report. With a default name the file is overwritten and
-        /// the report uses the unit values. With the dialog the chosen file is appended to, and the
+        /// the report uses the unit values. With the dialog the chosen file is written anew, and the
         /// report uses the displayed values. The return value is always ZaldarenFileHeader,
         /// whatever happens. Errors are shown to the user and not rethrown.
         /// </summary>
@@ -622,11 +1111,12 @@ namespace CascadeWinFormConfigurator
                     sFileWithPath = sFile.FileName;
 
                     //Create the file with the header. if it does not exist;
-                    sWriter = new StreamWriter(sFileWithPath, true);
+                    sWriter = new StreamWriter(sFileWithPath);
                     sWriter.WriteLine(Header);
                     sWriter.WriteLine(Config);
                     Line = BuildReport(Config, false);
                     sWriter.Write(Line);
+                    sSavedConfig = BuildStrFromControls();
                 }
             }
             catch (Exception ex)
@@ -657,6 +1147,7 @@ namespace CascadeWinFormConfigurator
                 {
                     FillFromConfigClass(Config, "File");
                     ProcessScreen("SetScreenFromFileValues");
+                    sSavedConfig = BuildStrFromControls();
                 }
                 catch (Exception ex)
                 {
@@ -862,17 +1353,18 @@ namespace CascadeWinFormConfigurator
                 int MinRPM = 10;
                 int MinHz = 16;
                 int CrankDisconnectRPM;
-                // The two digit parameters are combined as tens and units, so 1 and 5 give 15.
-                int DisconnRPM = (configParamList[31].DisplayedValue*10) + configParamList[32].DisplayedValue;
-                // Four digit parameters form the run speed, so 1, 8, 0, 0 give 1800.
-                int RunSpeedRPM = (configParamList[33].DisplayedValue * 1000) + (configParamList[34].DisplayedValue * 100) + (configParamList[35].DisplayedValue * 10) + configParamList[36].DisplayedValue;
+                // The two digit parameters 31-32 are combined as tens and units, so 1 and 5 give 15.
+                int DisconnFreq = (configParamList[31].DisplayedValue*10) + configParamList[32].DisplayedValue;
+                // Four digit parameters 33-36 form the crank disconnect RPM, so 0, 5, 4, 0 give 540.
+                int DisconnRPM = (configParamList[33].DisplayedValue * 1000) + (configParamList[34].DisplayedValue * 100) + (configParamList[35].DisplayedValue * 10) + configParamList[36].DisplayedValue;
+                // Four digit parameters 51-54 form the run speed, so 1, 8, 0, 0 give 1800.
+                int RunSpeedRPM = (configParamList[51].DisplayedValue * 1000) + (configParamList[52].DisplayedValue * 100) + (configParamList[53].DisplayedValue * 10) + configParamList[54].DisplayedValue;
                 int MaxHz = 30;
 
-                CrankDisconnectRPM = DisconnRPM;  //Control parameter 31 and 32 (Tag(30) and (Tag(31)  //33 crank disconnect rpm  DefautVal 150
+                CrankDisconnectRPM = DisconnRPM;  //Control parameters 33 to 36 crank disconnect rpm
                 
                 // A speed source value of 0 is taken as the magnetic pickup here, and 1 as AC
-                // frequency below. For AC, the same two digits are read as a frequency and must
-                // lie from 16 to 30.
+                // frequency below. For AC, the crank disconnect frequency must lie from 16 to 30 Hz.
                 if (configParamList[SpeedSourceParam].DisplayedValue == 0 && DisconnRPM < MinRPM ) {
                     return "Speed source set to Mag Pickup and Crank Disconnect RPM < 10 RPM. Crank disconnect RPM must be greater than 10 RPM.";
                 }
@@ -884,14 +1376,14 @@ namespace CascadeWinFormConfigurator
 
                 if (configParamList[SpeedSourceParam].DisplayedValue == AC_FrequencySpeed)
                 {
-                    if (DisconnRPM < MinHz)
+                    if (DisconnFreq < MinHz)
                     {
-                        return "Speed source set to Mag Pickup and Crank Disconnect RPM < 10 RPM. Crank disconnect RPM must be greater than 10 RPM";
+                        return "Speed source set to AC Frequency and Crank Disconnect Frequency < 16 Hz. Crank disconnect frequency must be at least 16 Hz.";
                     }
 
-                    if (DisconnRPM > MaxHz)
+                    if (DisconnFreq > MaxHz)
                     {
-                        return "Speed source is set to AC Frequency and Crank Disconnect Frequency is set to less than 10 Hz. Crank disconnect frequency must be greater than 10 Hz.";
+                        return "Speed source set to AC Frequency and Crank Disconnect Frequency > 30 Hz. Crank disconnect frequency must be at most 30 Hz.";
                     }
                 }   
                 
@@ -914,16 +1406,15 @@ namespace CascadeWinFormConfigurator
         }
 
         /// <summary>
-        /// Reads two characters at slot offset and parses them as decimal, not hex. Slot 14 gives
-        /// characters 28 and 29, so "01" gives 1. A hex digit such as "0a" throws, and an offset
-        /// past 63 runs off the end.
+        /// Reads two characters at slot offset and parses them as hex. Slot 14 gives characters 28
+        /// and 29, so "01" gives 1 and "0a" gives 10. An offset past 63 runs off the end.
         /// </summary>
         private int Get2CharToInt(string Config, int offset)
         {
             string TmpStr = "0";
             TmpStr = Config[offset * 2].ToString() + Config[(offset * 2) + 1].ToString();
 
-            return Convert.ToInt16(TmpStr);
+            return Convert.ToInt16(TmpStr, 16);
         }
         #endregion
         #endregion
@@ -949,6 +1440,7 @@ namespace CascadeWinFormConfigurator
                 return;
             }
 
+            ProcessScreen("Read");
             string sErr = CheckForValidConfig();
             if (sErr.Length > 0)
             {
@@ -957,15 +1449,14 @@ namespace CascadeWinFormConfigurator
             }
 
             PrintDialog pdlg = new PrintDialog();
-            printdoc.PrintPage += new PrintPageEventHandler(this.printdoc_PrintPage);
             pdlg.PrinterSettings = new PrinterSettings();
             if (pdlg.ShowDialog() == DialogResult.OK)
             { printdoc.Print(); }
         }
 
         /// <summary>
-        /// The whole report is drawn in one DrawString call at the top margin, and HasMorePages is
-        /// never set. Anything longer than one page is clipped.
+        /// Prints the report line by line from the top margin, as many lines as fit on a page,
+        /// and asks for a further page while lines remain.
         /// </summary>
         private void printdoc_PrintPage(object sender, PrintPageEventArgs ev)
         {
@@ -979,9 +1470,21 @@ namespace CascadeWinFormConfigurator
             Font PageFont = new Font("Courier New", 10);
             SolidBrush PageBrush = new SolidBrush(Color.Black);
 
-            //Prepare and print data
-            line = BuildReport(line, false);
-            ev.Graphics.DrawString(line, PageFont, PageBrush, left, LinesPerPage, new StringFormat());
+            //Prepare the data on the first page, then print what fits on this one
+            if (ReportLines == null)
+            {
+                line = BuildReport(line, false);
+                ReportLines = line.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                ReportLine = 0;
+            }
+            LinesPerPage = (int)(ev.MarginBounds.Height / PageFont.GetHeight(ev.Graphics));
+            for (int count = 0; (count < LinesPerPage) && (ReportLine < ReportLines.Length); count++, ReportLine++)
+            {
+                ev.Graphics.DrawString(ReportLines[ReportLine], PageFont, PageBrush, left, ev.MarginBounds.Top + (count * PageFont.GetHeight(ev.Graphics)), new StringFormat());
+            }
+            ev.HasMorePages = ReportLine < ReportLines.Length;
+            if (!ev.HasMorePages)
+                ReportLines = null;
         }
 
         /// <summary>
@@ -1085,7 +1588,7 @@ namespace CascadeWinFormConfigurator
 
         /// <summary>
         /// Sends the factory-reset command only when the port is open, then waits for the reboot
-        /// terminator with a limit of 30. The success message is shown whatever WaitForMsg returns.
+        /// terminator with a limit of 30. The success message is shown only when the unit answers.
         /// </summary>
         private void setToFactoryDefaultsToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1095,7 +1598,10 @@ namespace CascadeWinFormConfigurator
 
                 bool TermFound = WaitForMsg(RebootTerminator, out string sStr, 30);
 
-                MessageBox.Show("Successfully Reset Factory Defaults.", "Information");
+                if (TermFound)
+                    MessageBox.Show("Successfully Reset Factory Defaults.", "Information");
+                else
+                    MessageBox.Show("The CD101 unit did not answer the factory reset.", "Communication Error");
             }
             else
                 MessageBox.Show("Com Port is not open.", "Configuration Error");

@@ -1,8 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO.Ports;
+using System.Threading;
 using System.Resources;
 using System.Windows.Forms;
-using Microsoft.Samples.Windows;
 using CascadeWinFormConfigurator;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -12,6 +13,213 @@ namespace CascadeWinFormConfigurator
 {
     public partial class fMain : Form
     {
+        private List<ConfigParam> configParamList;
+        private List<int> InMag = new List<int>();
+        private List<int> InAC = new List<int>();
+        private List<int> InECU = new List<int>();
+        private string StartText = "Choose the Engine Speed Source on the first page, then set each parameter from its list. " +
+            "The help for a parameter shows here when you choose its value; a red pattern marks a value that is not the default.";
+        private string sSavedConfig;   //the configuration last recorded, opened, saved, read or written
+        private string sInitialConfig; //the unit's configuration when it was connected
+        private PrintDocument printdoc = new PrintDocument();
+        private string[] ReportLines;
+        private int ReportLine;
+
+        private const string CmdGetVersion = "V";
+        private const string CmdReadConfig = "R";
+        private const string CmdWriteConfig = "W";
+        private const string CmdResetFactoryDefaults = "F";
+        private const string MsgTerminator = "\r\n";
+        private const string RebootTerminator = "READY\r\n";
+        private const string AppRev = "Revision: ";
+        // The P/N takes 10 characters and the revision 8, as LoadFile reads them.
+        private string ZaldarenFileHeader = "FW ZALDAREN CD101 AUTO START CONTROLLER\r\nP/N: Unknown    " + AppRev + "Unknown ";
+
+        public fMain()
+        {
+            InitializeComponent();
+            printdoc.PrintPage += new PrintPageEventHandler(this.printdoc_PrintPage);
+        }
+
+        /// <summary>
+        /// Loads the parameter list, sets every combo but cbSpeedSource to its default and
+        /// records the configuration for TestForChanges.
+        /// </summary>
+        private void fMain_Load(object sender, EventArgs e)
+        {
+            configParamList = ConfigParam.DeserializeFromXML(true);
+            foreach (ConfigParam A in configParamList)
+            {
+                if (A.MagDefault) InMag.Add(A.ParamNumber);
+                if (A.ACDefault) InAC.Add(A.ParamNumber);
+                if (A.J1939Default) InECU.Add(A.ParamNumber);
+            }
+
+            HitEvents(e);
+            tHelp.Text = StartText;
+            sSavedConfig = BuildStrFromControls();
+        }
+
+        #region Unit Communication
+
+        /// <summary>
+        /// Sends a command and its "\r" to the unit.
+        /// </summary>
+        private void BuildAndSendMsg(string Cmd)
+        {
+            Com.Write(Cmd + "\r");
+            tApp.Start();
+        }
+
+        /// <summary>
+        /// Reads what the port holds every 100 ms, at most Limit times. Returns true with the text
+        /// before Terminator in Msg once Terminator arrives.
+        /// </summary>
+        private bool WaitForMsg(string Terminator, out string Msg, int Limit)
+        {
+            string sIn = "";
+            Msg = "";
+            for (int i = 0; (i < Limit) && (sIn.IndexOf(Terminator) == -1); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(100);
+                sIn += Com.ReadExisting();
+            }
+            tApp.Stop();
+
+            if (sIn.IndexOf(Terminator) == -1)
+                return false;
+            Msg = sIn.Substring(0, sIn.IndexOf(Terminator));
+            return true;
+        }
+
+        private void tApp_Tick(object sender, EventArgs e)
+        {
+            toolStripProgressBar1.Value = (toolStripProgressBar1.Value + toolStripProgressBar1.Step) % toolStripProgressBar1.Maximum;
+        }
+
+        /// <summary>
+        /// Sets the form to a configuration that the unit holds and records it.
+        /// </summary>
+        private void SetScreenFromUnit(string Config)
+        {
+            FillFromConfigClass(Config, "Unit");
+            ProcessScreen("SetScreenFromUnitValues");
+            sSavedConfig = BuildStrFromControls();
+        }
+
+        /// <summary>
+        /// Reads the unit's configuration onto the form. A unit that does not answer, or answers
+        /// with no configuration, gives a message and false.
+        /// </summary>
+        private bool ReadFromUnit(out string Config)
+        {
+            BuildAndSendMsg(CmdReadConfig);
+            try
+            {
+                if (!WaitForMsg(MsgTerminator, out Config, 30))
+                    throw new TimeoutException("The CD101 unit did not answer.");
+                SetScreenFromUnit(Config);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Communication Error");
+                Config = "";
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Writes a configuration to the unit; a unit that does not store it gives a message and
+        /// false.
+        /// </summary>
+        private bool WriteToUnit(string Config)
+        {
+            BuildAndSendMsg(CmdWriteConfig + Config.Substring(0, 128));
+            bool Stored = WaitForMsg(MsgTerminator, out string sAnswer, 30) && (sAnswer == "OK");
+            if (!Stored)
+                MessageBox.Show("The CD101 unit did not store the configuration.", "Communication Error");
+            return Stored;
+        }
+
+        /// <summary>
+        /// Opens the port and asks the unit for its part number and revision. On an answer the
+        /// unit's configuration is read onto the form, kept as the initial configuration and saved
+        /// to InitialConfiguration.txt.
+        /// </summary>
+        private void connectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!Com.IsOpen)
+                    Com.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The port " + Com.PortName + " could not be opened. " + ex.Message, "Communication Error");
+                return;
+            }
+
+            BuildAndSendMsg(CmdGetVersion);
+            if (!WaitForMsg(MsgTerminator, out string sVersion, 30) || (sVersion.IndexOf(AppRev) == -1))
+            {
+                Com.Close();
+                MessageBox.Show("The CD101 unit did not answer on " + Com.PortName + ".", "Communication Error");
+                return;
+            }
+
+            lAppRevision.Text = sVersion.Substring(sVersion.IndexOf(AppRev) + AppRev.Length);
+            ZaldarenFileHeader = "FW ZALDAREN CD101 AUTO START CONTROLLER\r\n" + sVersion;
+            cD101ToolStripMenuItem.Enabled = true;
+
+            if (ReadFromUnit(out sInitialConfig))
+            {
+                DateTime D = System.DateTime.Now;
+                SaveFile(sInitialConfig, ZaldarenFileHeader + "\r\nDate Saved: " + D.ToShortDateString() + " " + D.ToShortTimeString() + "\r\n\r\n" + (char)(4) + "?", "InitialConfiguration.txt");
+            }
+        }
+
+        private void uploadConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ReadFromUnit(out string Config);
+        }
+
+        /// <summary>
+        /// Sends the form's configuration to the unit when CheckForValidConfig accepts it.
+        /// </summary>
+        private void downloadConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ProcessScreen("Read");
+            string sErr = CheckForValidConfig();
+            if (sErr.Length > 0)
+            {
+                MessageBox.Show(sErr, "Configuration Error");
+                return;
+            }
+
+            if (WriteToUnit(BuildStrFromControls()))
+            {
+                sSavedConfig = BuildStrFromControls();
+                MessageBox.Show("The CD101 unit stored the configuration.", "Information");
+            }
+        }
+
+        /// <summary>
+        /// Writes the configuration the unit held when it was connected back to it, and sets the
+        /// form to it.
+        /// </summary>
+        private void restoreInitailConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (WriteToUnit(sInitialConfig))
+            {
+                SetScreenFromUnit(sInitialConfig);
+                MessageBox.Show("The initial configuration was restored on the CD101 unit.", "Information");
+            }
+        }
+
+        #endregion
+
         /// <summary>
         /// Resumes layout only at the end, after every control property is set.
         /// </summary>
