@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CascadeWinFormConfigurator;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CascadeWinFormConfigurator.Tests
+{
+    /// <summary>
+    /// Starts fMain as Program does, uses its controls and menus as a user does, and answers every
+    /// dialog that opens: a file dialog gets FileName, other dialogs get the next queued button
+    /// (else OK, else No). The texts of the message boxes are kept in Messages.
+    /// </summary>
+    sealed class FormDriver : IDisposable
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        public readonly fMain Form = new fMain();
+        public readonly List<string> Messages = new List<string>();
+        public readonly Queue<string> Buttons = new Queue<string>();
+        public string FileName;
+        readonly Timer timer = new Timer { Interval = 100 };
+        readonly HashSet<Form> answered = new HashSet<Form>();
+
+        public FormDriver()
+        {
+            timer.Tick += (s, e) => AnswerDialogs();
+            timer.Start();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        public T Get<T>(string field) => (T)typeof(fMain).GetField(field, Private).GetValue(Form);
+        public ComboBox Combo(string name) => Get<ComboBox>(name);
+        public object Call(string method, params object[] args) => typeof(fMain).GetMethod(method, Private).Invoke(Form, args);
+        public void Click(string item) => Call(item + "_Click", Form, EventArgs.Empty);
+        public string Config => (string)Call("BuildStrFromControls");
+        public string ShownMessages => string.Join(" | ", Messages);
+
+        void AnswerDialogs()
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible && answered.Add(f)).ToList())
+            {
+                var text = dialog.GetType().GetField("msgbox_text", Private);
+                if (text != null)
+                    Messages.Add((string)text.GetValue(dialog));
+                var buttons = All(dialog).OfType<Button>().ToList();
+                if (buttons.Any(b => b.Text == "Save" || b.Text == "Open"))
+                    All(dialog).OfType<ComboBox>().First(c => c.Text == "" || c.Text == "*.txt").Text = FileName;
+                string wanted = Buttons.Count > 0 ? Buttons.Dequeue() : null;
+                Button press = buttons.FirstOrDefault(b => b.Text == wanted)
+                    ?? buttons.FirstOrDefault(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open")
+                    ?? buttons.First(b => b.Text == "No");
+                press.PerformClick();
+            }
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            timer.Dispose();
+        }
+    }
+}
