@@ -1463,8 +1463,10 @@ namespace CascadeWinFormConfigurator
             string line = "";
             float LinesPerPage = 0;
             float left;
+            // Draw in points; the margins are given in hundredths of an inch.
+            ev.Graphics.PageUnit = GraphicsUnit.Point;
             // Set the left margin
-            left = ev.MarginBounds.Left;
+            left = ev.MarginBounds.Left * 0.72f;
 
             // Set Font - use a mono space font to align report text.
             Font PageFont = new Font("Courier New", 10);
@@ -1477,10 +1479,10 @@ namespace CascadeWinFormConfigurator
                 ReportLines = line.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 ReportLine = 0;
             }
-            LinesPerPage = (int)(ev.MarginBounds.Height / PageFont.GetHeight(ev.Graphics));
+            LinesPerPage = (int)(ev.MarginBounds.Height * 0.72f / PageFont.GetHeight(ev.Graphics));
             for (int count = 0; (count < LinesPerPage) && (ReportLine < ReportLines.Length); count++, ReportLine++)
             {
-                ev.Graphics.DrawString(ReportLines[ReportLine], PageFont, PageBrush, left, ev.MarginBounds.Top + (count * PageFont.GetHeight(ev.Graphics)), new StringFormat());
+                ev.Graphics.DrawString(ReportLines[ReportLine], PageFont, PageBrush, left, (ev.MarginBounds.Top * 0.72f) + (count * PageFont.GetHeight(ev.Graphics)), new StringFormat());
             }
             ev.HasMorePages = ReportLine < ReportLines.Length;
             if (!ev.HasMorePages)
