@@ -54,9 +54,7 @@ namespace CascadeWinFormConfigurator.Tests
                 ui.Combo("cbSpeedSource").Text = "Magnetic Pickup*";
                 ui.Click("saveConfigurationToolStripMenuItem");
                 SetAcConfiguration(ui);
-                ui.Buttons.Enqueue("Save");
-                ui.Buttons.Enqueue("Yes");   // replace the existing file
-                ui.Click("saveConfigurationToolStripMenuItem");
+                ui.Click("saveConfigurationToolStripMenuItem");   // OK replaces the existing file
             }
 
             Assert.Single(Regex.Matches(File.ReadAllText(file), "Date Saved"));

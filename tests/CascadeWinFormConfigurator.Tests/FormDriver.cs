@@ -22,7 +22,6 @@ namespace CascadeWinFormConfigurator.Tests
         public readonly Queue<string> Buttons = new Queue<string>();
         public string FileName;
         readonly Timer timer = new Timer { Interval = 100 };
-        readonly HashSet<Form> answered = new HashSet<Form>();
 
         public FormDriver()
         {
@@ -41,20 +40,21 @@ namespace CascadeWinFormConfigurator.Tests
 
         void AnswerDialogs()
         {
-            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible && answered.Add(f)).ToList())
-            {
-                var text = dialog.GetType().GetField("msgbox_text", Private);
-                if (text != null)
-                    Messages.Add((string)text.GetValue(dialog));
-                var buttons = All(dialog).OfType<Button>().ToList();
-                if (buttons.Any(b => b.Text == "Save" || b.Text == "Open"))
-                    All(dialog).OfType<ComboBox>().First(c => c.Text == "" || c.Text == "*.txt").Text = FileName;
-                string wanted = Buttons.Count > 0 ? Buttons.Dequeue() : null;
-                Button press = buttons.FirstOrDefault(b => b.Text == wanted)
-                    ?? buttons.FirstOrDefault(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open")
-                    ?? buttons.First(b => b.Text == "No");
-                press.PerformClick();
-            }
+            // Only the dialog opened last is answered: a file dialog waits under its own questions.
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible);
+            if (dialog == null)
+                return;
+            var text = dialog.GetType().GetField("msgbox_text", Private);
+            if (text != null)
+                Messages.Add((string)text.GetValue(dialog));
+            var buttons = All(dialog).OfType<Button>().ToList();
+            if (buttons.Any(b => b.Text == "Save" || b.Text == "Open"))
+                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
+            string wanted = Buttons.Count > 0 ? Buttons.Dequeue() : null;
+            Button press = buttons.FirstOrDefault(b => b.Text == wanted)
+                ?? buttons.FirstOrDefault(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open")
+                ?? buttons.First(b => b.Text == "No");
+            dialog.BeginInvoke((Action)press.PerformClick);   // after this tick, so that the timer goes on
         }
 
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
