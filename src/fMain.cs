@@ -83,7 +83,8 @@ namespace CascadeWinFormConfigurator
             {
                 Application.DoEvents();
                 Thread.Sleep(100);
-                sIn += Com.ReadExisting();
+                if (Com.BytesToRead > 0)   // Mono's ReadExisting waits for a byte when none is there
+                    sIn += Com.ReadExisting();
             }
             tApp.Stop();
 
