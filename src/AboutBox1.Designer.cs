@@ -56,7 +56,7 @@ namespace CascadeWinFormConfigurator
 			this.MinimizeBox = false;
 			this.Name = "AboutBox1";
 			this.ShowInTaskbar = false;
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
