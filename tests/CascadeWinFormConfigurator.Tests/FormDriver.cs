@@ -11,15 +11,14 @@ namespace CascadeWinFormConfigurator.Tests
 {
     /// <summary>
     /// Starts fMain as Program does, uses its controls and menus as a user does, and answers every
-    /// dialog that opens: a file dialog gets FileName, other dialogs get the next queued button
-    /// (else OK, else No). The texts of the message boxes are kept in Messages.
+    /// dialog that opens: a file dialog gets FileName, other dialogs get OK, else No. The texts of
+    /// the message boxes are kept in Messages.
     /// </summary>
     sealed class FormDriver : IDisposable
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         public readonly fMain Form = new fMain();
         public readonly List<string> Messages = new List<string>();
-        public readonly Queue<string> Buttons = new Queue<string>();
         public string FileName;
         readonly Timer timer = new Timer { Interval = 100 };
 
@@ -50,9 +49,7 @@ namespace CascadeWinFormConfigurator.Tests
             var buttons = All(dialog).OfType<Button>().ToList();
             if (buttons.Any(b => b.Text == "Save" || b.Text == "Open"))
                 All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
-            string wanted = Buttons.Count > 0 ? Buttons.Dequeue() : null;
-            Button press = buttons.FirstOrDefault(b => b.Text == wanted)
-                ?? buttons.FirstOrDefault(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open")
+            Button press = buttons.FirstOrDefault(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open")
                 ?? buttons.First(b => b.Text == "No");
             dialog.BeginInvoke((Action)press.PerformClick);   // after this tick, so that the timer goes on
         }
