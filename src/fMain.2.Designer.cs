@@ -1248,7 +1248,7 @@ namespace CascadeWinFormConfigurator
             this.label258.Name = "label258";
             this.label258.Size = new System.Drawing.Size(73, 15);
             this.label258.TabIndex = 334;
-            this.label258.Text = "ononon";
+            this.label258.Text = "ononoo";
             //
             // comboBox75
             //
@@ -1370,7 +1370,7 @@ namespace CascadeWinFormConfigurator
             this.label253.Name = "label253";
             this.label253.Size = new System.Drawing.Size(84, 15);
             this.label253.TabIndex = 326;
-            this.label253.Text = "onnnon ";
+            this.label253.Text = "onnonn ";
             //
             // comboBox73
             //

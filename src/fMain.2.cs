@@ -5,6 +5,7 @@ using System.IO;
 using System.Threading;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 
 namespace CascadeWinFormConfigurator
 {
@@ -430,11 +431,11 @@ namespace CascadeWinFormConfigurator
                 }
                 if (cb.SelectedIndex == 25)
                 {
-                    Bin.Text = "nnono";
+                    Bin.Text = "nnoon";
                 }
                 if (cb.SelectedIndex == 26)
                 {
-                    Bin.Text = "nnnoo";
+                    Bin.Text = "nnono";
                 }
             }
 
@@ -1221,7 +1222,7 @@ namespace CascadeWinFormConfigurator
                             sTemp = Line.Substring((Line.IndexOf("P/N:", 0) + 5), 10);
                             lAppRevision.Text = sTemp;
                             if (sTemp == "40-33-2682" || sTemp == "40-35-0228") {
-                                tabControl1.Controls.Contains(Pump);
+                                if (!tabControl1.Controls.Contains(Pump)) tabControl1.Controls.Add(Pump);
                             }
                         }
 
@@ -1387,11 +1388,13 @@ namespace CascadeWinFormConfigurator
                     }
                 }   
                 
-               // Hi Batt Volts Setpoint greater than Low Batt Volts
+               // Hi Batt Volts Setpoint (43) greater than Low Batt Volts (42), compared in volts as
+               // their lists show them ("14.5V*" is 14.5); index 0 disables a warning.
 
-                if ((configParamList[43].DisplayedValue == 1) && (configParamList[44].DisplayedValue == 1))
+                if ((configParamList[43].DisplayedValue != 0) && (configParamList[42].DisplayedValue != 0))
                 {
-                    if (configParamList[43].DisplayedValue <= configParamList[44].DisplayedValue)
+                    if (Convert.ToDouble(configParamList[43].DisplayedValueDesc.TrimEnd('*', 'V'), CultureInfo.InvariantCulture)
+                        <= Convert.ToDouble(configParamList[42].DisplayedValueDesc.TrimEnd('*', 'V'), CultureInfo.InvariantCulture))
                         return "'Hi Batt Voltage Setpoint' is set lower than 'Low Batt Voltage Setpoint'";
                 }
 
@@ -1451,7 +1454,7 @@ namespace CascadeWinFormConfigurator
             PrintDialog pdlg = new PrintDialog();
             pdlg.PrinterSettings = new PrinterSettings();
             if (pdlg.ShowDialog() == DialogResult.OK)
-            { printdoc.Print(); }
+            { printdoc.PrinterSettings = pdlg.PrinterSettings; printdoc.Print(); }
         }
 
         /// <summary>
@@ -1487,6 +1490,8 @@ namespace CascadeWinFormConfigurator
             ev.HasMorePages = ReportLine < ReportLines.Length;
             if (!ev.HasMorePages)
                 ReportLines = null;
+            PageFont.Dispose();
+            PageBrush.Dispose();
         }
 
         /// <summary>

@@ -236,7 +236,7 @@ public partial class fMain : Form
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(67, 15);
             this.label1.TabIndex = 208;
-            this.label1.Tag = "0";
+            this.label1.Tag = "1";
             this.label1.Text = "ooooo";
             // 
             // label2

@@ -137,11 +137,17 @@ namespace CascadeWinFormConfigurator.Tests
                 Assert.StartsWith("Remote Start Signal Type is set to MOMENTARY", Check());
                 ui.Combo("comboBox20").SelectedIndex = 2;   // momentary stop on Digital Input 4
                 Assert.Equal("", Check());
+
+                ui.Combo("comboBox41").SelectedIndex = 1;   // Hi Batt 12.5V
+                ui.Combo("comboBox40").SelectedIndex = 8;   // Lo Batt 18.0V
+                Assert.Equal("'Hi Batt Voltage Setpoint' is set lower than 'Low Batt Voltage Setpoint'", Check());
+                ui.Combo("comboBox40").SelectedIndex = 7;   // Lo Batt 11.5V
+                Assert.Equal("", Check());
             }
         }
 
         [Fact]
-        public void PrintReportPrintsEveryLineFromTheTopMarginOverTwoPages()
+        public void PrintReportPrintsEveryLineFromTheTopMarginOverTwoPagesOnThePrinterChosen()
         {
             string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             using (var ui = new FormDriver())
@@ -149,6 +155,8 @@ namespace CascadeWinFormConfigurator.Tests
                 ui.Combo("cbSpeedSource").Text = "Magnetic Pickup*";
                 foreach (int print in new[] { 1, 2 })   // a second print adds no second handler
                 {
+                    ui.Printer = print == 1 ? null : "PDF2";   // the second is printed on the printer chosen in the dialog
+                    int jobsOnPdf2 = Run("lpstat", "-W completed -o PDF2").Split('\n').Length;
                     var before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs, "*.pdf") : new string[0];
                     ui.Click(print == 1 ? "reportToolStripMenuItem" : "printToolStripButton");
                     string pdf = null;
@@ -161,6 +169,7 @@ namespace CascadeWinFormConfigurator.Tests
                     Thread.Sleep(500);
 
                     Assert.Contains("Pages:           2", Run("pdfinfo", pdf));
+                    Assert.Equal(jobsOnPdf2 + print - 1, Run("lpstat", "-W completed -o PDF2").Split('\n').Length);
                     string text = Run("pdftotext", "-layout " + pdf + " -");
                     Assert.Contains("FW ZALDAREN CD101 AUTO START CONTROLLER", text);
                     Assert.Matches(@"1\s+Engine Speed Source\s+Magnetic Pickup\*", text);

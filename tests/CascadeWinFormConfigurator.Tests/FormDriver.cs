@@ -11,8 +11,8 @@ namespace CascadeWinFormConfigurator.Tests
 {
     /// <summary>
     /// Starts fMain as Program does, uses its controls and menus as a user does, and answers every
-    /// dialog that opens: a file dialog gets FileName, other dialogs get OK, else No. The texts of
-    /// the message boxes are kept in Messages.
+    /// dialog that opens: a file dialog gets FileName, the print dialog Printer when one is set,
+    /// other dialogs get OK, else No. The texts of the message boxes are kept in Messages.
     /// </summary>
     sealed class FormDriver : IDisposable
     {
@@ -20,6 +20,7 @@ namespace CascadeWinFormConfigurator.Tests
         public readonly fMain Form = new fMain();
         public readonly List<string> Messages = new List<string>();
         public string FileName;
+        public string Printer;
         readonly Timer timer = new Timer { Interval = 100 };
 
         public FormDriver()
@@ -49,6 +50,9 @@ namespace CascadeWinFormConfigurator.Tests
             var buttons = All(dialog).OfType<Button>().ToList();
             if (buttons.Any(b => b.Text == "Save" || b.Text == "Open"))
                 All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
+            ComboBox printers = All(dialog).OfType<ComboBox>().FirstOrDefault(c => Printer != null && c.Items.Contains(Printer));
+            if (printers != null)
+                printers.SelectedItem = Printer;
             Button press = buttons.FirstOrDefault(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open")
                 ?? buttons.First(b => b.Text == "No");
             dialog.BeginInvoke((Action)press.PerformClick);   // after this tick, so that the timer goes on
