@@ -4,7 +4,6 @@ namespace CascadeWinFormConfigurator
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
-		#region SCRIPTOR
     public partial class fMain : Form
     {
         private void InitializeComponentPart4()
@@ -1408,5 +1407,4 @@ namespace CascadeWinFormConfigurator
 				label219.Font = new System.Drawing.Font("Wingdings", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
 			}
 		}
-    #endregion
 }
