@@ -867,8 +867,8 @@ namespace CascadeWinFormConfigurator
             this.txToothCount.Size = new System.Drawing.Size(33, 20);
             this.txToothCount.TabIndex = 41;
             this.txToothCount.Text = "168";
-            this.txToothCount.TextChanged += new System.EventHandler(this.textBox4_TextChanged);
-            this.txToothCount.Validating += new System.ComponentModel.CancelEventHandler(this.textBox4_Validating);
+            this.txToothCount.TextChanged += new System.EventHandler(this.txToothCount_TextChanged);
+            this.txToothCount.Validating += new System.ComponentModel.CancelEventHandler(this.txToothCount_Validating);
             //
             // label148
             //
@@ -1160,9 +1160,9 @@ namespace CascadeWinFormConfigurator
             this.tx_RunSpeed.Size = new System.Drawing.Size(33, 20);
             this.tx_RunSpeed.TabIndex = 42;
             this.tx_RunSpeed.Text = "1800";
-            this.tx_RunSpeed.TextChanged += new System.EventHandler(this.textBox5_TextChanged);
-            this.tx_RunSpeed.Enter += new System.EventHandler(this.textBox5_Enter);
-            this.tx_RunSpeed.Validating += new System.ComponentModel.CancelEventHandler(this.textBox5_Validating);
+            this.tx_RunSpeed.TextChanged += new System.EventHandler(this.tx_RunSpeed_TextChanged);
+            this.tx_RunSpeed.Enter += new System.EventHandler(this.tx_RunSpeed_Enter);
+            this.tx_RunSpeed.Validating += new System.ComponentModel.CancelEventHandler(this.tx_RunSpeed_Validating);
             //
             // Pump
             //

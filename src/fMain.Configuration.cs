@@ -810,27 +810,27 @@ namespace CascadeWinFormConfigurator
             return Number.ToString();
         }
 
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void Tx_DisconnectFreq_TextChanged(object sender, EventArgs e)
         {
             SetDigitCombos(Tx_DisconnectFreq.Text, true, comboBox29, comboBox30);
         }
 
-        private void textBox3_TextChanged(object sender, EventArgs e)
+        private void Tx_DisconnectRPM_TextChanged(object sender, EventArgs e)
         {
             SetDigitCombos(Tx_DisconnectRPM.Text, true, comboBox31, comboBox32, comboBox33, comboBox34);
         }
 
-        private void textBox4_TextChanged(object sender, EventArgs e)
+        private void txToothCount_TextChanged(object sender, EventArgs e)
         {
             SetDigitCombos(txToothCount.Text, true, comboBox43, comboBox44, comboBox45);
         }
 
-        private void textBox5_TextChanged(object sender, EventArgs e)
+        private void tx_RunSpeed_TextChanged(object sender, EventArgs e)
         {
             SetDigitCombos(tx_RunSpeed.Text, true, comboBox46, comboBox47, comboBox48, comboBox49);
         }
 
-        private void textBox4_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        private void txToothCount_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (!SetDigitCombos(txToothCount.Text, false, comboBox43, comboBox44, comboBox45))
             {
@@ -839,7 +839,7 @@ namespace CascadeWinFormConfigurator
             }
         }
 
-        private void textBox5_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        private void tx_RunSpeed_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (!SetDigitCombos(tx_RunSpeed.Text, false, comboBox46, comboBox47, comboBox48, comboBox49))
             {
@@ -848,7 +848,7 @@ namespace CascadeWinFormConfigurator
             }
         }
 
-        private void textBox5_Enter(object sender, EventArgs e)
+        private void tx_RunSpeed_Enter(object sender, EventArgs e)
         {
             tHelp.Text = configParamList[51].HelpText;
         }
@@ -922,10 +922,10 @@ namespace CascadeWinFormConfigurator
             comboBox52_SelectedIndexChanged(this, e);
             comboBox53_SelectedIndexChanged(this, e);
             comboBox1_SelectedIndexChanged(this, e);// (cbSpeedSource selector part no)
-            textBox2_TextChanged(this, e);// (tx_RunSpeed)
-            textBox3_TextChanged(this, e);// (tx_DisconnectFreq)
-            textBox4_TextChanged(this, e);// (txToothCount)
-            textBox5_TextChanged(this, e); // (Tx_DisconnectRPM)
+            Tx_DisconnectFreq_TextChanged(this, e);
+            Tx_DisconnectRPM_TextChanged(this, e);
+            txToothCount_TextChanged(this, e);
+            tx_RunSpeed_TextChanged(this, e);
         }
 
         /// <summary>
@@ -1264,7 +1264,7 @@ namespace CascadeWinFormConfigurator
         
         #region Leave Events
 
-        private void textBox3_Leave(object sender, EventArgs e)  //Crank Speed
+        private void Tx_DisconnectRPM_Leave(object sender, EventArgs e)  //Crank Speed
         {
         }
 
@@ -1642,7 +1642,7 @@ namespace CascadeWinFormConfigurator
         {
         }
 
-        private void textBox3_KeyUp(object sender, KeyEventArgs e)
+        private void Tx_DisconnectRPM_KeyUp(object sender, KeyEventArgs e)
         {
         }
 

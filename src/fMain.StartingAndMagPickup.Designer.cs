@@ -1257,9 +1257,9 @@ public partial class fMain : Form
             this.Tx_DisconnectRPM.Size = new System.Drawing.Size(33, 20);
             this.Tx_DisconnectRPM.TabIndex = 32;
             this.Tx_DisconnectRPM.Text = "540";
-            this.Tx_DisconnectRPM.TextChanged += new System.EventHandler(this.textBox3_TextChanged);
-            this.Tx_DisconnectRPM.Leave += new System.EventHandler(this.textBox3_Leave);
-            this.Tx_DisconnectRPM.KeyUp += new KeyEventHandler(this.textBox3_KeyUp);
+            this.Tx_DisconnectRPM.TextChanged += new System.EventHandler(this.Tx_DisconnectRPM_TextChanged);
+            this.Tx_DisconnectRPM.Leave += new System.EventHandler(this.Tx_DisconnectRPM_Leave);
+            this.Tx_DisconnectRPM.KeyUp += new KeyEventHandler(this.Tx_DisconnectRPM_KeyUp);
             // 
             // label92
             // 
@@ -1386,7 +1386,7 @@ public partial class fMain : Form
             this.Tx_DisconnectFreq.Size = new System.Drawing.Size(33, 20);
             this.Tx_DisconnectFreq.TabIndex = 31;
             this.Tx_DisconnectFreq.Text = "20";
-            this.Tx_DisconnectFreq.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            this.Tx_DisconnectFreq.TextChanged += new System.EventHandler(this.Tx_DisconnectFreq_TextChanged);
             // 
             // label84
             // 

@@ -96,12 +96,12 @@ namespace CascadeWinFormConfigurator.Tests
                     return args.Cancel;
                 }
 
-                Assert.True(Refused("txToothCount", "textBox4_Validating", "abc"));
+                Assert.True(Refused("txToothCount", "txToothCount_Validating", "abc"));
                 Assert.Contains("Flywheel Tooth Count takes a whole number", ui.ShownMessages);
-                Assert.True(Refused("txToothCount", "textBox4_Validating", "400"));
-                Assert.False(Refused("txToothCount", "textBox4_Validating", "168"));
-                Assert.True(Refused("tx_RunSpeed", "textBox5_Validating", "12345"));
-                Assert.False(Refused("tx_RunSpeed", "textBox5_Validating", "1800"));
+                Assert.True(Refused("txToothCount", "txToothCount_Validating", "400"));
+                Assert.False(Refused("txToothCount", "txToothCount_Validating", "168"));
+                Assert.True(Refused("tx_RunSpeed", "tx_RunSpeed_Validating", "12345"));
+                Assert.False(Refused("tx_RunSpeed", "tx_RunSpeed_Validating", "1800"));
                 Assert.Equal(3, ui.Messages.Count);
             }
         }
