@@ -921,7 +921,7 @@ namespace CascadeWinFormConfigurator
             comboBox50_SelectedIndexChanged(this, e);
             comboBox52_SelectedIndexChanged(this, e);
             comboBox53_SelectedIndexChanged(this, e);
-            comboBox1_SelectedIndexChanged(this, e);// (cbSpeedSource selector part no)
+            comboBox1_SelectedIndexChanged(this, e);
             Tx_DisconnectFreq_TextChanged(this, e);
             Tx_DisconnectRPM_TextChanged(this, e);
             txToothCount_TextChanged(this, e);
@@ -1001,7 +1001,7 @@ namespace CascadeWinFormConfigurator
                 case "comboBox50":              Bin = label175;         break;
                 case "comboBox52":              Bin = label183;         break;
                 case "comboBox53":              Bin = label186;         break;
-                case "comboBox1":               Bin = label170;         break;   //Speed Source selector
+                case "comboBox1":               Bin = label170;         break;
                 default:                        Bin = label3;           break;   //comboBox2
             }
             return Bin;
