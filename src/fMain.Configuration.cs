@@ -1578,7 +1578,7 @@ namespace CascadeWinFormConfigurator
         /// Returns true when s parses as hex in Int16 range. Null also returns true, because
         /// Convert.ToInt16 gives 0 for null.
         /// </summary>
-        private bool IsDecimal(string s)
+        private bool IsHex(string s)
         {
             try
             {
