@@ -57,9 +57,8 @@ namespace CascadeWinFormConfigurator
                                             // Every ComboBox reached here must have a numeric Tag.
                                             // A null Tag throws on ToString, and a non-numeric Tag
                                             // throws in Convert.ToInt16.
-                                            if (InputGroupNum == Convert.ToInt16(this.Controls[i].Controls[j].Controls[k].Tag.ToString()))
-                                                if (InputGroupNum == Convert.ToInt16(this.Controls[i].Controls[j].Controls[k].Tag.ToString()))  //only set the color if item in list is the same as control tag
-                                                    this.Controls[i].Controls[j].Controls[k].BackColor = System.Drawing.Color.White;
+                                            if (InputGroupNum == Convert.ToInt16(this.Controls[i].Controls[j].Controls[k].Tag.ToString()))  //only set the color if item in list is the same as control tag
+                                                this.Controls[i].Controls[j].Controls[k].BackColor = System.Drawing.Color.White;
                                         }
                                     }
 
@@ -67,9 +66,8 @@ namespace CascadeWinFormConfigurator
                                     {
                                         foreach (int InputGroupNum in InMag)  //Change the backcolor if there is a type match
                                         {
-                                            if (InputGroupNum == Convert.ToInt16(this.Controls[i].Controls[j].Controls[k].Tag.ToString()))
-                                                if (InputGroupNum == Convert.ToInt16(this.Controls[i].Controls[j].Controls[k].Tag.ToString()))  //only set the color if item in list is the same as control tag
-                                                    this.Controls[i].Controls[j].Controls[k].BackColor = System.Drawing.Color.White;
+                                            if (InputGroupNum == Convert.ToInt16(this.Controls[i].Controls[j].Controls[k].Tag.ToString()))  //only set the color if item in list is the same as control tag
+                                                this.Controls[i].Controls[j].Controls[k].BackColor = System.Drawing.Color.White;
                                         }
                                     }
 
@@ -77,9 +75,8 @@ namespace CascadeWinFormConfigurator
                                     {
                                         foreach (int InputGroupNum in InECU)  //Change the backcolor if there is a type match
                                         {
-                                            if (InputGroupNum == Convert.ToInt16(this.Controls[i].Controls[j].Controls[k].Tag.ToString()))
-                                                if (InputGroupNum == Convert.ToInt16(this.Controls[i].Controls[j].Controls[k].Tag.ToString()))  //only set the color if item in list is the same as control tag
-                                                    this.Controls[i].Controls[j].Controls[k].BackColor = System.Drawing.Color.White;
+                                            if (InputGroupNum == Convert.ToInt16(this.Controls[i].Controls[j].Controls[k].Tag.ToString()))  //only set the color if item in list is the same as control tag
+                                                this.Controls[i].Controls[j].Controls[k].BackColor = System.Drawing.Color.White;
                                         }
                                     }
                                 }
@@ -228,9 +225,7 @@ namespace CascadeWinFormConfigurator
         /// </summary>
         private byte GetCBSelectedIndex(ComboBox cb)
         {
-            int Index = cb.SelectedIndex;
-
-            return (byte)Index;
+            return (byte)cb.SelectedIndex;
         }
 
         /// <summary>
@@ -1414,8 +1409,7 @@ namespace CascadeWinFormConfigurator
         /// </summary>
         private int Get2CharToInt(string Config, int offset)
         {
-            string TmpStr = "0";
-            TmpStr = Config[offset * 2].ToString() + Config[(offset * 2) + 1].ToString();
+            string TmpStr = Config[offset * 2].ToString() + Config[(offset * 2) + 1].ToString();
 
             return Convert.ToInt16(TmpStr, 16);
         }
@@ -1693,7 +1687,7 @@ namespace CascadeWinFormConfigurator
         /// </summary>
         private void ClearText_Leave(object sender, EventArgs e)
         {
-            ComboBox thecomboBox = new ComboBox();
+            ComboBox thecomboBox;
             int intFoundit = -1;
             if (sender.GetType() == typeof(ComboBox))
             {
@@ -1702,7 +1696,7 @@ namespace CascadeWinFormConfigurator
                 
                 for (int i = 0; i < (thecomboBox.Items.Count); i++)
                 {
-                    if (thecomboBox.Text.ToString().ToUpper() == thecomboBox.Items[i].ToString().ToUpper())
+                    if (thecomboBox.Text.ToUpper() == thecomboBox.Items[i].ToString().ToUpper())
                     {
                         intFoundit = i;
                     }
